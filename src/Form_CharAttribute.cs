@@ -226,7 +226,7 @@ namespace e_DISP_Tester {
             }
 
             if(checkBox_UnBold.Checked) {
-                esccode += "29;";
+                esccode += "22;";
             }
             
             if(checkBox_UnderLine.Checked) {

@@ -125,17 +125,20 @@ namespace e_DISP_Tester.Tests {
             using (Form1 form1 = new Form1()) {
                 form1.Show();
                 RunDialog(form1, dlg => {
+                    Find<CheckBox>(dlg, "checkBox_UnBold").Checked = true;
                     Find<CheckBox>(dlg, "checkBox_Stealth").Checked = true;
                     Find<CheckBox>(dlg, "checkBox_UseCharBackCol").Checked = true;
                     Click(dlg, "pictureBox_B_Yellow");
                     Click(dlg, "button_OK");
                 });
+                Assert.Equal("ESC[22;8;43;m", form1.strCharAttributeCode);
                 bool stealth = false, backEnabled = false;
                 BorderStyle yellow = BorderStyle.None;
                 RunDialog(form1, dlg => {
                     stealth = Find<CheckBox>(dlg, "checkBox_Stealth").Checked;
                     backEnabled = Find<GroupBox>(dlg, "groupBox_BackCol").Enabled;
                     yellow = Find<PictureBox>(dlg, "pictureBox_B_Yellow").BorderStyle;
+                    Find<CheckBox>(dlg, "checkBox_UnBold").Checked = false;
                     Find<CheckBox>(dlg, "checkBox_Stealth").Checked = false;
                     Find<CheckBox>(dlg, "checkBox_UseCharBackCol").Checked = false;
                     Click(dlg, "button_OK");
